@@ -1,0 +1,17 @@
+namespace EraModels
+{
+    /// <summary>
+    /// Wraps the reservation returned by a modify request.
+    /// </summary>
+    public class OTA_VehModifyRSCore : BaseDataObject
+    {
+        // PUBLIC PROPERTIES
+
+        private OTA_VehReservation _vehReservation = null;
+        public OTA_VehReservation VehReservation
+        {
+            get { return _vehReservation; }
+            set { SetProperty(ref _vehReservation, value); }
+        }
+    }
+}
