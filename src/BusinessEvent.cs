@@ -170,9 +170,8 @@ namespace EraModels
                 {
                     // Couldn't find one - return the first or last
                     ve = VehEvent(VehicleEvent.enumVehEventIdentifier.evVEIdentifier_First);
-                    // The fallback compares against DateTime.Now, not whichDate. An empty list
-                    // makes the First lookup throw before this point.
-                    if (ve.DateTimeIn < DateTime.Now)
+                    // An empty list makes the First lookup throw before this point.
+                    if (ve.DateTimeIn < whichDate)
                     {
                         ve = VehEvent(VehicleEvent.enumVehEventIdentifier.evVEIdentifier_Last);
                     }
@@ -225,6 +224,8 @@ namespace EraModels
 
         public void RemoveNewCharges()
         {
+            // A charge not yet saved has no id from the store (0 or less).
+            if (_chargeList != null) _chargeList.RemoveAll(c => c.ChargeId <= 0);
         }
         #endregion
 

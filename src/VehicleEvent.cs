@@ -531,11 +531,11 @@ namespace EraModels
             }
             else
             {
-                // Convert.ToInt32 rounds to the nearest integer and sends an exact .5 to the even
-                // neighbour. So 2.5 gives "2/8", 5.5 gives "6/8" and 6.5 gives "6/8".
+                // An exact .5 rounds away from zero, so 0.5 gives "1/8", 2.5 gives "3/8" and 6.5
+                // gives "7/8".
                 // full.ToString() gives "8" because the decimal was built from an integer and has
                 // no scale.
-                results = Convert.ToInt32(fuelLevel).ToString() + "/" + full.ToString();
+                results = Convert.ToInt32(Math.Round(fuelLevel, MidpointRounding.AwayFromZero)).ToString() + "/" + full.ToString();
             }
             return results;
         }
