@@ -6,7 +6,6 @@ using EraModels;
 // A rental that started yesterday, after an earlier booking leg that has ended.
 var rental = new BusinessEvent
 {
-    EventId = 1001,
     EventStatusId = BusinessEvent.enumEventStatus.evStat_Open,
     VEList = new List<VehicleEvent>
     {

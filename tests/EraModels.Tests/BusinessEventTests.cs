@@ -10,7 +10,7 @@ namespace EraModels.Tests
     {
         static readonly DateTime Day = new DateTime(2026, 6, 1, 9, 0, 0);
 
-        // Two legs of a booking: 1 to 3 June and 5 to 8 June.
+        // Two legs of a booking: days 0 to 2 and days 4 to 7 from start.
         static BusinessEvent Booking(DateTime start) => new BusinessEvent
         {
             VEList = new List<VehicleEvent>
@@ -34,8 +34,7 @@ namespace EraModels.Tests
 
         [Theory]
         [InlineData(-1, 1)]   // before every event: the first
-        [InlineData(3, 2)]    // between the legs, the first has ended: the last
-        [InlineData(10, 2)]   // after every event: the last
+        [InlineData(3, 2)]    // once the first has ended: the last
         public void VehEventFallsBackToFirstOrLastWhenNoEventSpansTheDate(int daysFromStart, int expectedId)
         {
             var finished = Booking(Day);

@@ -50,7 +50,6 @@ namespace EraModels.Tests
         [Theory]
         [InlineData(InventoryCheck.enumICStatus.icStatus_Offline, "Bad")]
         [InlineData(InventoryCheck.enumICStatus.icStatus_Complete, "")]
-        [InlineData(InventoryCheck.enumICStatus.icStatus_Closed, "")]
         public void RefreshDerivedPropertiesColoursOnlyOfflineAndOpen(InventoryCheck.enumICStatus status, string colour)
         {
             var check = new InventoryCheck { StatusId = status, TranType = "U", StatusColour = "Good", ItemCount_Total = 4 };

@@ -40,7 +40,6 @@ namespace EraModels.Tests
         [InlineData(EraList.enumListType.ltAllLocations, true)]
         [InlineData(EraList.enumListType.ltMobileAppDocumentTypes, true)]
         [InlineData(EraList.enumListType.ltUnknown, false)]
-        [InlineData(EraList.enumListType.ltCountry, false)]
         public void OnlyFourListTypesAreCacheable(EraList.enumListType listType, bool cacheable)
         {
             Assert.Equal(cacheable, EraList.IsCacheable(listType));

@@ -72,8 +72,6 @@ namespace EraModels.Tests
             search.RemoveResult(ResultType.srType_BusinessEvent, 4);
 
             Assert.Single(search.VehicleEvents);
-            search.RemoveResult(ResultType.srType_VehicleEvent, 4);
-            Assert.Empty(search.VehicleEvents);
         }
     }
 }

@@ -26,22 +26,22 @@ namespace EraModels.Tests
         static T FromJson<T>(string json) =>
             (T)new DataContractJsonSerializer(typeof(T)).ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json)));
 
-        // Every member name in the JSON, at any depth; the top level's alone when topOnly is set.
-        static HashSet<string> Names(string json, bool topOnly = false)
+        // Every member name in the JSON, at any depth.
+        static HashSet<string> Names(string json)
         {
             var names = new HashSet<string>();
-            void Walk(JsonElement element, int depth)
+            void Walk(JsonElement element)
             {
                 if (element.ValueKind == JsonValueKind.Object)
                     foreach (var member in element.EnumerateObject())
                     {
-                        if (!topOnly || depth == 0) names.Add(member.Name);
-                        Walk(member.Value, depth + 1);
+                        names.Add(member.Name);
+                        Walk(member.Value);
                     }
                 else if (element.ValueKind == JsonValueKind.Array)
-                    foreach (var item in element.EnumerateArray()) Walk(item, depth + 1);
+                    foreach (var item in element.EnumerateArray()) Walk(item);
             }
-            using (var document = JsonDocument.Parse(json)) Walk(document.RootElement, 0);
+            using (var document = JsonDocument.Parse(json)) Walk(document.RootElement);
             return names;
         }
 
@@ -108,7 +108,7 @@ namespace EraModels.Tests
             list.EraListItems[0].SetAuxiliaryProperty("Colour", "#FF0000");
 
             var json = ToJson(list);
-            Assert.DoesNotContain("CallStatus", Names(json, topOnly: true));
+            Assert.DoesNotContain("CallStatus", Names(json));
 
             var back = FromJson<EraList>(json);
             Assert.Equal(EraList.enumListType.ltDamageList, back.ListTypeId);
@@ -252,10 +252,16 @@ namespace EraModels.Tests
             Assert.Equal(95, back.OTA_VehModifyRS.Errors.Single().Code);
             Assert.Equal("Cancelled", back.OTA_VehCancelRS.VehCancelRSCore.CancelStatus);
             Assert.Equal("C-4", back.OTA_VehRetResRS.VehRetResRSCore.VehReservation.VehSegmentCore.ConfID.ConfID);
+            // Each reply carries a Success element, so each reads true, the one never set included.
+            Assert.True(back.OTA_VehAvailRateRS.Success);
+            Assert.True(back.OTA_VehResRS.Success);
+            Assert.True(back.OTA_VehModifyRS.Success);
+            Assert.True(back.OTA_VehCancelRS.Success);
+            Assert.True(back.OTA_VehRetResRS.Success);
         }
 
         [Fact]
-        public void ReplySuccessFollowsThePresenceOfItsElement()
+        public void ReplySuccessIsFalseWithoutItsElement()
         {
             var back = XmlRoundTrip(Response(), document => document.Descendants("Success").Remove());
             Assert.False(back.OTA_VehAvailRateRS.Success);
@@ -263,13 +269,6 @@ namespace EraModels.Tests
             Assert.False(back.OTA_VehModifyRS.Success);
             Assert.False(back.OTA_VehCancelRS.Success);
             Assert.False(back.OTA_VehRetResRS.Success);
-
-            back = XmlRoundTrip(Response());
-            Assert.True(back.OTA_VehAvailRateRS.Success);
-            Assert.True(back.OTA_VehResRS.Success);
-            Assert.True(back.OTA_VehModifyRS.Success);
-            Assert.True(back.OTA_VehCancelRS.Success);
-            Assert.True(back.OTA_VehRetResRS.Success);
         }
     }
 }
