@@ -118,9 +118,9 @@ namespace EraModels
         public VehicleType VehicleType { get { return _vehicleType; } set { SetProperty(ref _vehicleType, value); } }
         private string _comment = string.Empty;
         /// <summary>
-        /// Trim runs before the value is stored, so a null value throws NullReferenceException.
+        /// Trimmed before the value is stored; null is stored as null.
         /// </summary>
-        public string Comment { get { return _comment; } set { SetProperty(ref _comment, value.Trim()); } }
+        public string Comment { get { return _comment; } set { SetProperty(ref _comment, value?.Trim()); } }
         /// <summary>
         /// Starts as a fresh CallStatus whose code is 0, which is csStatus_OK, not
         /// csStatus_NotAttempted.
@@ -128,8 +128,8 @@ namespace EraModels
         private CallStatus _callStatus = new CallStatus();
         public CallStatus CallStatus { get { return _callStatus; } set { SetProperty(ref _callStatus, value); } }
         /// <summary>
-        /// The lists below have no initialiser and stay null until assigned. VehEvent reads _veList
-        /// without checking it.
+        /// The lists below have no initialiser and stay null until assigned. VehEvent gives null
+        /// when _veList is null or empty.
         /// </summary>
         private List<VehicleEvent> _veList;
         public List<VehicleEvent> VEList { get { return _veList; } set { SetProperty(ref _veList, value); } }
@@ -161,7 +161,7 @@ namespace EraModels
                 // FirstOrDefault returns the earliest match in list order when periods overlap. An
                 // event with a null time never matches, because lifted comparisons with null are
                 // false.
-                ve = _veList.Where(v =>
+                ve = _veList?.Where(v =>
                         v.DateTimeOut <= whichDate &&
                         v.DateTimeIn >= whichDate
                 ).FirstOrDefault();
@@ -170,8 +170,7 @@ namespace EraModels
                 {
                     // Couldn't find one - return the first or last
                     ve = VehEvent(VehicleEvent.enumVehEventIdentifier.evVEIdentifier_First);
-                    // An empty list makes the First lookup throw before this point.
-                    if (ve.DateTimeIn < whichDate)
+                    if (ve?.DateTimeIn < whichDate)
                     {
                         ve = VehEvent(VehicleEvent.enumVehEventIdentifier.evVEIdentifier_Last);
                     }
@@ -207,12 +206,12 @@ namespace EraModels
 
                 case VehicleEvent.enumVehEventIdentifier.evVEIdentifier_First:
                     // Return the v.e. from the list that represents the first one
-                    ve = _veList[0];
+                    ve = _veList?.FirstOrDefault();
                     break;
 
                 case VehicleEvent.enumVehEventIdentifier.evVEIdentifier_Last:
                     // Return the ve from the list that represents the last one (At this point we don't know the last!!)
-                    ve = _veList[_veList.Count - 1];
+                    ve = _veList?.LastOrDefault();
                     break;
             }
             return ve;

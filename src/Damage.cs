@@ -49,9 +49,9 @@ namespace EraModels
         public string ItemDescription { get { return _itemDescription; } set { SetProperty(ref _itemDescription, value); } }
         private string _comment = string.Empty;
         /// <summary>
-        /// Trim runs before storage, so assigning null throws.
+        /// Trimmed before storage; null is stored as null.
         /// </summary>
-        public string Comment { get { return _comment; } set { SetProperty(ref _comment, value.Trim()); } }
+        public string Comment { get { return _comment; } set { SetProperty(ref _comment, value?.Trim()); } }
         private int _accidentType;
         public int AccidentType { get { return _accidentType; } set { SetProperty(ref _accidentType, value); } }
         private string _accidentTypeDescription = string.Empty;

@@ -90,7 +90,7 @@ namespace EraModels
             // Equality looks only at Order and Description, using an ordinal, case-sensitive
             // string comparison. Items with different ListItemId, ListTypeId or Code still compare
             // equal when these two match.
-            return (Order.Equals(other.Order) && Description.Equals(other.Description)); //this is just comparing, when you descend you can still compare any fields in other
+            return (Order.Equals(other.Order) && string.Equals(Description, other.Description)); //this is just comparing, when you descend you can still compare any fields in other
                                                                                          // with any fields of the derived class where using 'this'
         }
 
@@ -111,7 +111,7 @@ namespace EraModels
             // (1,"A") sorts before (1,"B").
             if (Order.CompareTo(other.Order) == 0)
             {
-                return (Description.CompareTo(other.Description));
+                return (string.Compare(Description, other.Description));
             }
             else
             {

@@ -76,29 +76,29 @@ namespace EraModels {
 
 		public string TagCode {
 			get { return _tagCode; }
-			// Trim is called on the incoming value, so assigning null throws
-			// NullReferenceException; the same holds for every trimmed string setter here.
-			set { SetProperty(ref _tagCode, value.Trim()); }
+			// The incoming value is trimmed and null is stored as null; the same holds for every
+			// trimmed string setter here.
+			set { SetProperty(ref _tagCode, value?.Trim()); }
 		}
 
 		public string ItemCode {
 			get { return _itemCode; }
-			set { SetProperty(ref _itemCode, value.Trim()); }
+			set { SetProperty(ref _itemCode, value?.Trim()); }
 		}
 
 		public string PrimaryDescription {
 			get { return _primaryDescription; }
-			set { SetProperty(ref _primaryDescription, value.Trim()); }
+			set { SetProperty(ref _primaryDescription, value?.Trim()); }
 		}
 
 		public string SubDescription {
 			get { return _subDescription; }
-			set { SetProperty(ref _subDescription, value.Trim()); }
+			set { SetProperty(ref _subDescription, value?.Trim()); }
 		}
 
 		public string Colour {
 			get { return _colour; }
-			set { SetProperty(ref _colour, value.Trim()); }
+			set { SetProperty(ref _colour, value?.Trim()); }
 		}
 
 		public enumICItemCheckStatus ItemCheckStatus {
@@ -135,7 +135,7 @@ namespace EraModels {
 
 		public string Comment {
 			get { return _comment; }
-			set { SetProperty(ref _comment, value.Trim()); }
+			set { SetProperty(ref _comment, value?.Trim()); }
 		}
 		
 		public bool Scanned {

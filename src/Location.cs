@@ -181,14 +181,14 @@ namespace EraModels {
 		public bool Equals(Location other) {
 			if (other == null) { return false; }
 			// Equality and ordering use Description only, so two locations with different ids but
-			// the same description are equal; Description must not be null or both calls throw.
-			return (this.Description.Equals(other.Description));
+			// the same description are equal; a null Description sorts first.
+			return (string.Equals(this.Description, other.Description));
 		}
 
 		public int CompareTo(Location other) {
 			// A non-null location sorts after null, following the IComparable convention.
 			if (other == null) { return 1; }
-			return (this.Description.CompareTo(other.Description));
+			return (string.Compare(this.Description, other.Description));
 		}
 
 		/// <summary>

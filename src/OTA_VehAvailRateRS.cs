@@ -49,7 +49,7 @@ namespace EraModels
         public bool? Success
         {
             get { return _success; }
-            set { SetProperty<bool?>(ref _success, true); }
+            set { SetProperty<bool?>(ref _success, value); }
         }
 
         public OTA_VehAvailRSCore VehAvailRSCore

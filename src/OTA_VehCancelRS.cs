@@ -17,7 +17,7 @@ namespace EraModels
         public bool? Success
         {
             get { return _success; }
-            set { SetProperty<bool?>(ref _success, true); }
+            set { SetProperty<bool?>(ref _success, value); }
         }
 
         public OTA_VehCancelRSCore VehCancelRSCore

@@ -42,7 +42,7 @@ namespace EraModels
         public bool? Success
         {
             get { return _success; }
-            set { SetProperty(ref _success, true); }
+            set { SetProperty(ref _success, value); }
         }
 
         /// <summary>

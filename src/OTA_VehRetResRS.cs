@@ -13,7 +13,7 @@ namespace EraModels
         public bool? Success
         {
             get { return _success; }
-            set { SetProperty(ref _success, true); }
+            set { SetProperty(ref _success, value); }
         }
 
         OTA_VehRetResRSCore _vehRetResRSCore = null;

@@ -64,7 +64,7 @@ namespace EraModels
             }
         }
         /// <summary>
-        /// Trim runs before storing, so a null value throws NullReferenceException here.
+        /// Trimmed before storing; null is stored as null.
         /// </summary>
         string _colour = string.Empty;
         public string Colour
@@ -72,7 +72,7 @@ namespace EraModels
             get { return _colour; }
             set
             {
-                SetProperty(ref _colour, value.Trim());
+                SetProperty(ref _colour, value?.Trim());
             }
         }
         string _lot = string.Empty;

@@ -323,10 +323,9 @@ namespace EraModels
             }
             set
             {
-                // The value is trimmed before storing, so assigning null throws
-                // NullReferenceException. Use string.Empty for "no lot". Values that differ only
-                // in surrounding spaces are stored the same.
-                SetProperty(ref _lot, value.Trim());
+                // The value is trimmed before storing, and null is stored as null. Values that
+                // differ only in surrounding spaces are stored the same.
+                SetProperty(ref _lot, value?.Trim());
             }
         }
 
@@ -339,9 +338,8 @@ namespace EraModels
             }
             set
             {
-                // The value is trimmed before storing, so assigning null throws
-                // NullReferenceException. Use string.Empty for "no comment".
-                SetProperty(ref _comment, value.Trim());
+                // The value is trimmed before storing, and null is stored as null.
+                SetProperty(ref _comment, value?.Trim());
             }
         }
 

@@ -87,6 +87,18 @@ namespace EraModels.Tests
         }
 
         [Fact]
+        public void NullTextsReadBackFromJson()
+        {
+            var rental = FromJson<BusinessEvent>("{\"Comment\":null,\"VEList\":[{\"Comment\":null,\"Lot\":null,\"Vehicle\":{\"Colour\":null,\"DamageList\":[{\"Comment\":null}]}}]}");
+            var check = FromJson<InventoryCheck>("{\"Items\":[{\"TagCode\":null,\"ItemCode\":null,\"PrimaryDescription\":null,\"SubDescription\":null,\"Colour\":null,\"Comment\":null}]}");
+
+            var leg = rental.VEList.Single();
+            Assert.All(new[] { rental.Comment, leg.Comment, leg.Lot, leg.Vehicle.Colour, leg.Vehicle.DamageList.Single().Comment }, Assert.Null);
+            var item = check.Items.Single();
+            Assert.All(new[] { item.TagCode, item.ItemCode, item.PrimaryDescription, item.SubDescription, item.Colour, item.Comment }, Assert.Null);
+        }
+
+        [Fact]
         public void UserTravelsAsJsonWithoutRememberMe()
         {
             var user = new User { UserName = "ann", RememberMe = true, AuthToken = new AuthToken { Token = "t0k", Expiry = new DateTime(2026, 12, 31, 23, 0, 0, DateTimeKind.Utc) } };
@@ -252,12 +264,27 @@ namespace EraModels.Tests
             Assert.Equal(95, back.OTA_VehModifyRS.Errors.Single().Code);
             Assert.Equal("Cancelled", back.OTA_VehCancelRS.VehCancelRSCore.CancelStatus);
             Assert.Equal("C-4", back.OTA_VehRetResRS.VehRetResRSCore.VehReservation.VehSegmentCore.ConfID.ConfID);
-            // Each reply carries a Success element, so each reads true, the one never set included.
+            // Each reply keeps the Success it was given; the modify reply, never set, reads false.
             Assert.True(back.OTA_VehAvailRateRS.Success);
             Assert.True(back.OTA_VehResRS.Success);
-            Assert.True(back.OTA_VehModifyRS.Success);
+            Assert.False(back.OTA_VehModifyRS.Success);
             Assert.True(back.OTA_VehCancelRS.Success);
             Assert.True(back.OTA_VehRetResRS.Success);
+        }
+
+        [Fact]
+        public void FailedRepliesReadBackAsFailed()
+        {
+            var failed = Response();
+            failed.OTA_VehAvailRateRS.Success = failed.OTA_VehResRS.Success = failed.OTA_VehModifyRS.Success = failed.OTA_VehCancelRS.Success = failed.OTA_VehRetResRS.Success = false;
+
+            var back = XmlRoundTrip(failed);
+
+            Assert.False(back.OTA_VehAvailRateRS.Success);
+            Assert.False(back.OTA_VehResRS.Success);
+            Assert.False(back.OTA_VehModifyRS.Success);
+            Assert.False(back.OTA_VehCancelRS.Success);
+            Assert.False(back.OTA_VehRetResRS.Success);
         }
 
         [Fact]
