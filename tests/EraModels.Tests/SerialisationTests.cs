@@ -272,25 +272,17 @@ namespace EraModels.Tests
             Assert.True(back.OTA_VehRetResRS.Success);
         }
 
-        [Fact]
-        public void FailedRepliesReadBackAsFailed()
+        [Theory]
+        [InlineData(false)] // each reply given Success = false
+        [InlineData(true)]  // no Success element at all
+        public void FailedRepliesReadBackAsFailed(bool dropSuccessElements)
         {
             var failed = Response();
-            failed.OTA_VehAvailRateRS.Success = failed.OTA_VehResRS.Success = failed.OTA_VehModifyRS.Success = failed.OTA_VehCancelRS.Success = failed.OTA_VehRetResRS.Success = false;
+            if (!dropSuccessElements)
+                failed.OTA_VehAvailRateRS.Success = failed.OTA_VehResRS.Success = failed.OTA_VehModifyRS.Success = failed.OTA_VehCancelRS.Success = failed.OTA_VehRetResRS.Success = false;
 
-            var back = XmlRoundTrip(failed);
+            var back = XmlRoundTrip(failed, document => { if (dropSuccessElements) document.Descendants("Success").Remove(); });
 
-            Assert.False(back.OTA_VehAvailRateRS.Success);
-            Assert.False(back.OTA_VehResRS.Success);
-            Assert.False(back.OTA_VehModifyRS.Success);
-            Assert.False(back.OTA_VehCancelRS.Success);
-            Assert.False(back.OTA_VehRetResRS.Success);
-        }
-
-        [Fact]
-        public void ReplySuccessIsFalseWithoutItsElement()
-        {
-            var back = XmlRoundTrip(Response(), document => document.Descendants("Success").Remove());
             Assert.False(back.OTA_VehAvailRateRS.Success);
             Assert.False(back.OTA_VehResRS.Success);
             Assert.False(back.OTA_VehModifyRS.Success);
