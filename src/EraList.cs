@@ -210,7 +210,7 @@ namespace EraModels {
 		public DateTime? CreationDateTime {
 			get { return _creationDateTime; }
 			set {
-				if (value == (DateTime?)DateTime.MinValue) { value = null; }
+				if (value == DateTime.MinValue) { value = null; }
 				if (value.HasValue) {
 					// The date is relabelled as Local without conversion, so a UTC value keeps its
 					// clock time; for example 10:00 UTC becomes 10:00 local.

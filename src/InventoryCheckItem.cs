@@ -128,7 +128,7 @@ namespace EraModels {
 			set {
 				// DateTime.MinValue is treated as "no check time" and stored as null, so both null
 				// and MinValue read back as null.
-				if (value == (DateTime?)DateTime.MinValue) { value = null; }
+				if (value == DateTime.MinValue) { value = null; }
 				SetProperty(ref _icDateTime, value);
 			}
 		}
@@ -217,9 +217,9 @@ namespace EraModels {
 		/// </summary>
 		public static List<KeyValuePair<enumICItemType, string>> ItemTypes() {
 			List<KeyValuePair<enumICItemType, string>> _lst = new List<KeyValuePair<enumICItemType, string>>();
-			foreach (var _itemType in Enum.GetValues(typeof(enumICItemType))) {
-				if (((enumICItemType)_itemType) != enumICItemType.icItemUnknown) {
-					_lst.Add(new KeyValuePair<enumICItemType, string>((enumICItemType)_itemType, TypeDescription((enumICItemType)_itemType)));
+			foreach (enumICItemType _itemType in Enum.GetValues(typeof(enumICItemType))) {
+				if (_itemType != enumICItemType.icItemUnknown) {
+					_lst.Add(new KeyValuePair<enumICItemType, string>(_itemType, TypeDescription(_itemType)));
 				}
 			}
 			return _lst;

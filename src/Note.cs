@@ -112,7 +112,7 @@ namespace EraModels {
 		public DateTime? DateRaised {
 			get { return _dateRaised; }
 			set {
-				if (value == (DateTime?)DateTime.MinValue) { value = null; }
+				if (value == DateTime.MinValue) { value = null; }
 				if (value.HasValue) {
 					// Relabels as Local without shifting the clock time, after MinValue has been
 					// turned into null.
