@@ -179,8 +179,7 @@ namespace EraModels
             }
             else
             {
-                ve = VehEvent(whichVE);
-                return ve;
+                return VehEvent(whichVE);
             }
         }
         /// <summary>

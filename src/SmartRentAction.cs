@@ -170,8 +170,7 @@ namespace EraModels
 
         public bool HasVideo()
         {
-            bool vHasVideo = false;
-            return vHasVideo;
+            return false;
         }
 
         CallStatus _callStatus = new CallStatus();
