@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using EraModels;
 
 namespace EraModels {
 	public partial class Location : BaseDataObject, IEquatable<Location>, IComparable<Location> {
@@ -196,22 +195,22 @@ namespace EraModels {
 		/// none of that type.
 		/// </summary>
 		public Address GetAddress(Address.enumAddressType whichAddr) {
-			Address _addr = null;
+			Address address = null;
 			if (_addrList != null) {
-				_addr = _addrList.Where(arg => (arg.AddressType == whichAddr)).FirstOrDefault();
+				address = _addrList.Where(arg => (arg.AddressType == whichAddr)).FirstOrDefault();
 			}
-			return _addr;
+			return address;
 		}
 
 		/// <summary>
 		/// Same rule as GetAddress: first match or null, with a null list giving null.
 		/// </summary>
 		public Phone GetPhone(Phone.enumPhoneType whichPhone) {
-			Phone _phone = null;
+			Phone phone = null;
 			if (_phoneList != null) {
-				_phone = _phoneList.Where(arg => (arg.PhoneType == whichPhone)).FirstOrDefault();
+				phone = _phoneList.Where(arg => (arg.PhoneType == whichPhone)).FirstOrDefault();
 			}
-			return _phone;
+			return phone;
 		}
 
 		/// <summary>
