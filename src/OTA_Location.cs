@@ -1,7 +1,7 @@
 namespace EraModels
 {
     /// <summary>
-    /// The class is named OTA_Location even though its file is named OTA_VehLocation.
+    /// A location code and its name, as used for pick-up and return.
     /// </summary>
     public class OTA_Location : BaseDataObject
     {
